@@ -1,0 +1,7 @@
+namespace DraroTia.MicroVerseCore.Browser
+{
+    public interface IContentBrowserDropAction
+    {
+        void Execute(out bool destroyAfterExecute);
+    }
+}
