@@ -19,9 +19,9 @@ namespace DraroTia.MicroVerseCore.Demo.TimeOfDay
         {
             destroyAfterExecute = false;
             
-            TimeOfDay [] arr = GameObject.FindObjectsByType<TimeOfDay>(FindObjectsSortMode.None);
+            TimeOfDay [] anchors = GameObject.FindObjectsByType<TimeOfDay>(FindObjectsSortMode.None);
 
-            foreach (TimeOfDay anchor in arr)
+            foreach (TimeOfDay anchor in anchors)
             {
                 if (anchor.transform != transform)
                 {
